@@ -1,0 +1,40 @@
+using System;
+using System.IO;
+using UnityEngine;
+using WelreVo.Generic;
+using Xunit;
+
+namespace WelreVo.Tests
+{
+    public class WWWPacketTests
+    {
+        [Fact]
+        public void CreatHandsTheTextToTheCallbackAndLeavesTheScene()
+        {
+            var path = Path.GetTempFileName();
+            File.WriteAllText(path, "item list\nline two");
+            string got = null;
+            try
+            {
+                WWWPacket.Creat(new Uri(path).AbsoluteUri, text => got = text);
+            }
+            finally
+            {
+                File.Delete(path);
+            }
+            Assert.Equal("item list\nline two", got);
+            Assert.Null(GameObject.Find("WWW Packet"));
+        }
+
+        [Fact]
+        public void CreatThrowsOnAFailedFetchWithoutCallingBack()
+        {
+            var url = new Uri(Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".txt")).AbsoluteUri;
+            var called = false;
+            var e = Assert.Throws<Exception>(() => WWWPacket.Creat(url, text => called = true));
+            Assert.Contains(url, e.Message);
+            Assert.False(called);
+            Assert.Null(GameObject.Find("WWW Packet"));
+        }
+    }
+}
