@@ -27,13 +27,13 @@ namespace WelreVo.Tests
         }
 
         [Fact]
-        public void CreatThrowsOnAFailedFetchWithoutCallingBack()
+        public void CreatHandsNullToTheCallbackAndThrowsOnAFailedFetch()
         {
             var url = new Uri(Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".txt")).AbsoluteUri;
-            var called = false;
-            var e = Assert.Throws<Exception>(() => WWWPacket.Creat(url, text => called = true));
+            var got = "not called";
+            var e = Assert.Throws<Exception>(() => WWWPacket.Creat(url, text => got = text));
             Assert.Contains(url, e.Message);
-            Assert.False(called);
+            Assert.Null(got);
             Assert.Null(GameObject.Find("WWW Packet"));
         }
     }

@@ -21,17 +21,21 @@ namespace WelreVo.Generic{
 		}
 		System.Collections.IEnumerator StartWWWCoroutine(string URL, Action<string> callback)
 		{
-			WWW www = new WWW(URL);
-			yield return www;
-			if (www.error != null)
+			using (WWW www = new WWW(URL))
 			{
-				// Destroy is deferred to frame end, so logging and throwing still run; the
-				// callback is never invoked on error.
-				Destroy(this.gameObject);
-				Debug.LogError(string.Format("WWW error laoding {1}: {0}", www.error, URL));
-				throw new Exception(string.Format("WWW error laoding {1}: {0}", www.error, URL));
+				yield return www;
+				if (www.error != null)
+				{
+					// Destroy is deferred to frame end, so logging, the callback and throwing still
+					// run; the callback gets null, as a coroutine's exception never reaches the
+					// caller of Creat.
+					Destroy(this.gameObject);
+					Debug.LogError(string.Format("WWW error laoding {1}: {0}", www.error, URL));
+					callback.Invoke (null);
+					throw new Exception(string.Format("WWW error laoding {1}: {0}", www.error, URL));
+				}
+				this.Responce (www.text, callback);
 			}
-			this.Responce (www.text, callback);
 		}
 		public void Responce(string data, Action<string> callback){
 			// Invoked before Destroy, so an exception thrown by the callback skips destruction and

@@ -48,7 +48,7 @@ namespace UnityEngine
         }
     }
 
-    public class WWW
+    public class WWW : IDisposable
     {
         public string text { get; }
         public string error { get; }
@@ -66,6 +66,11 @@ namespace UnityEngine
             {
                 error = e.Message;
             }
+        }
+
+        // The download is done and its client disposed in the constructor; nothing is left to free.
+        public void Dispose()
+        {
         }
     }
 
