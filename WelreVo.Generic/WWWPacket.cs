@@ -12,9 +12,9 @@ namespace WelreVo.Generic{
 		}
 
 		public static void Creat(string URL, Action<string> callBack){
-			GameObject temp = new GameObject ("WWW Packet");
-			WWWPacket w = temp.AddComponent<WWWPacket> ();
-			w.StartWWW (URL, callBack);
+			GameObject packetObject = new GameObject ("WWW Packet");
+			WWWPacket packet = packetObject.AddComponent<WWWPacket> ();
+			packet.StartWWW (URL, callBack);
 		}
 		private void StartWWW(string URL, Action<string> callBack){
 			StartCoroutine (StartWWWCoroutine (URL, callBack));
